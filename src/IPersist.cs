@@ -1,0 +1,16 @@
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+
+namespace Windows.Win32.System.Com;
+
+#nullable restore
+/// <include file='IPersist.xml' path='doc/member[@name="IPersist"]/*' />
+[GeneratedCode("Microsoft.Windows.CsWin32", "0.3.46-beta+dd815b2b9b")]
+[global::System.Runtime.InteropServices.Guid("0000010C-0000-0000-C000-000000000046")]
+[global::System.Runtime.InteropServices.InterfaceType(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+[global::System.Runtime.InteropServices.ComImport()]
+[global::System.Runtime.Versioning.SupportedOSPlatform("windows5.0")]
+internal interface IPersist
+{
+    unsafe void GetClassID(global::System.Guid* pClassID);
+}
