@@ -1,4 +1,5 @@
 using System.CodeDom.Compiler;
+using System.Runtime.InteropServices.ComTypes;
 
 namespace Windows.Win32.System.Com;
 

@@ -1,5 +1,6 @@
 using System.CodeDom.Compiler;
 using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
 using Windows.Win32.Foundation;
 
 namespace Windows.Win32.System.Com;

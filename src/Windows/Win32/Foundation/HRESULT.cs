@@ -1,0 +1,6 @@
+namespace Windows.Win32.Foundation;
+
+internal struct HRESULT
+{
+    internal int Value;
+}

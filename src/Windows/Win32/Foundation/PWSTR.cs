@@ -1,0 +1,6 @@
+namespace Windows.Win32.Foundation;
+
+internal unsafe struct PWSTR
+{
+    internal char* Value;
+}
