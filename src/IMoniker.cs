@@ -34,11 +34,13 @@ internal interface IMoniker : IPersistStream
 
     void Enum(BOOL fForward, out IEnumMoniker ppenumMoniker);
 
-    void IsEqual(IMoniker pmkOtherMoniker);
+    [PreserveSig()]
+    HRESULT IsEqual(IMoniker pmkOtherMoniker);
 
     void Hash(out uint pdwHash);
 
-    void IsRunning(IBindCtx pbc, IMoniker pmkToLeft, IMoniker pmkNewlyRunning);
+    [PreserveSig()]
+    HRESULT IsRunning(IBindCtx pbc, IMoniker pmkToLeft, IMoniker pmkNewlyRunning);
 
     unsafe void GetTimeOfLastChange(IBindCtx pbc, IMoniker pmkToLeft, FILETIME* pFileTime);
 

@@ -17,7 +17,8 @@ internal interface IRunningObjectTable
 
     void Revoke(uint dwRegister);
 
-    void IsRunning(IMoniker pmkObjectName);
+    [global::System.Runtime.InteropServices.PreserveSig()]
+    HRESULT IsRunning(IMoniker pmkObjectName);
 
     void GetObject(IMoniker pmkObjectName, [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IUnknown)] out object ppunkObject);
 

@@ -1,3 +1,5 @@
+using System.Reflection;
+using Windows.Win32.Foundation;
 using Windows.Win32.Security;
 using Windows.Win32.System.Com;
 using Windows.Win32.System.Ole;
@@ -56,5 +58,17 @@ public unsafe class LayoutTests
         Assert.Equal(16, sizeof(BIND_OPTS));
         Assert.Equal(24, sizeof(SECURITY_ATTRIBUTES));
         Assert.Equal(16, sizeof(BLOB));
+    }
+
+    // S_FALSE ("not running", "not equal") is a success code, so these answers reach the caller only as the HRESULT.
+    [Theory]
+    [InlineData(typeof(IRunningObjectTable), nameof(IRunningObjectTable.IsRunning))]
+    [InlineData(typeof(IMoniker), nameof(IMoniker.IsRunning))]
+    [InlineData(typeof(IMoniker), nameof(IMoniker.IsEqual))]
+    public void MonikerQueriesReturnTheirHResult(global::System.Type type, string name)
+    {
+        MethodInfo method = type.GetMethod(name)!;
+        Assert.Equal(typeof(HRESULT), method.ReturnType);
+        Assert.True(method.MethodImplementationFlags.HasFlag(MethodImplAttributes.PreserveSig));
     }
 }
